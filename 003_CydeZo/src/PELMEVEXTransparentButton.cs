@@ -40,9 +40,10 @@ namespace CydeZo
       {
         // Drawn at natural size from the origin; resizing the control does not scale the image.
         Rectangle r = new Rectangle(0, 0, bmp.Width, bmp.Height);
-        // MakeTransparent with no color keys on the bitmap's bottom-left pixel, so every pixel of
-        // that color becomes see-through; works on the copy, leaving m_Imagen untouched.
-        bmp.MakeTransparent();
+        // Keyed on the bitmap's bottom-left pixel, so every pixel of that color becomes
+        // see-through; named here because Mono's MakeTransparent() keys on the top-left one.
+        // Works on the copy, leaving m_Imagen untouched.
+        bmp.MakeTransparent(bmp.GetPixel(0, bmp.Height - 1));
         g.DrawImage(bmp, r);
       }
     }
