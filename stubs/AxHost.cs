@@ -21,10 +21,7 @@ namespace System.Windows.Forms
         {
             public ClsidAttribute(string clsid)
             {
-                Value = clsid;
             }
-
-            public string Value { get; }
         }
 
         public enum ActiveXInvokeKind

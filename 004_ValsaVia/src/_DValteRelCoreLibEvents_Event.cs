@@ -9,8 +9,6 @@ namespace ValsaVia
     /// the adds and removes on these events into connection point subscriptions.
     /// </summary>
     [ComEventInterface(typeof(_DValteRelCoreLibEvents), typeof(_DValteRelCoreLibEvents_EventProvider))]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
-    [ComVisible(false)]
     public interface _DValteRelCoreLibEvents_Event
     {
         event _DValteRelCoreLibEvents_registerSuccessEventHandler registerSuccess;
