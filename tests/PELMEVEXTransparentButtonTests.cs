@@ -8,7 +8,7 @@ public class PELMEVEXTransparentButtonTests
     static readonly Color Backdrop = Color.FromArgb(0, 0, 255);
 
     [Fact]
-    public void PaintsTheImageAtItsOwnSizeWithItsBottomLeftColourSeeThrough()
+    public void PaintsTheImageAtItsOwnSizeWithItsBottomLeftColourSeeThroughAndNothingWithoutOne()
     {
         Color key = Color.FromArgb(255, 0, 0), green = Color.FromArgb(0, 255, 0), yellow = Color.FromArgb(255, 255, 0);
         Bitmap image = new Bitmap(4, 3);
@@ -35,6 +35,10 @@ public class PELMEVEXTransparentButtonTests
                     Color expected = x < 4 && y < 3 && image.GetPixel(x, y) != key ? image.GetPixel(x, y) : Backdrop;
                     Assert.Equal(expected.ToArgb(), shot.GetPixel(x, y).ToArgb());
                 }
+
+            button.PELMEVEXColorButton = null;
+            button.DrawToBitmap(shot, new Rectangle(0, 0, 10, 8));
+            Assert.Equal(Backdrop.ToArgb(), shot.GetPixel(0, 0).ToArgb());
         }
     }
 

@@ -34,6 +34,7 @@ namespace CydeZo
 
     private void PELMEVEXTransparentButton_Paint(object sender, PaintEventArgs e)
     {
+      if (m_Imagen == null) return; // a cleared image leaves the button see-through
       Graphics g = e.Graphics;
       // Copying each paint costs an allocation but keeps the shared resource image unmodified.
       using (System.Drawing.Bitmap bmp = new Bitmap(m_Imagen))
