@@ -372,6 +372,21 @@ namespace ValsaVia
     public delegate void _DValteRelCoreLibEvents_receivedBinaryMessageEventHandler(int sessionId, [MarshalAs(UnmanagedType.BStr)] ref string message, [MarshalAs(UnmanagedType.Struct)] ref object messageBody);
     
     /// <summary>
+    /// ComVisible(false) keeps these delegate types out of any type library exported from this
+    /// assembly; they exist only so managed code can subscribe to the native event source.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DValteRelCoreLibEvents_transferRingingEventHandler(int sessionId, int hasVideo);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DValteRelCoreLibEvents_transferTryingEventHandler(int sessionId, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string referTo);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DValteRelCoreLibEvents_waitingVoiceMessageEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string messageAccount, int urgentNewMessageCount, int urgentOldMessageCount, int newMessageCount, int oldMessageCount);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DValteRelCoreLibEvents_waitingFaxMessageEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string messageAccount, int urgentNewMessageCount, int urgentOldMessageCount, int newMessageCount, int oldMessageCount);
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DValteRelCoreLibEvents_sendPagerMessageSuccessEventHandler([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string callerDisplayName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string caller, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string calleeDisplayName, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string callee);
+    
+    /// <summary>
     /// Declared last, although receivedDtmfTone sits mid-interface at DispId 27. Order among the
     /// delegates carries no meaning. tone is a raw int whose mapping to keypad keys is not defined
     /// here.

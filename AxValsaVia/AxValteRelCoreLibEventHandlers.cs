@@ -4,6 +4,40 @@ namespace AxValsaVia
     
     
     /// <summary>
+    /// Each delegate takes the sender plus its matching event object, not EventArgs, so handlers
+    /// get typed fields without casting.
+    /// </summary>
+    public delegate void _DValteRelCoreLibEvents_ACTVTransferFailureEventHandler(object sender, _DValteRelCoreLibEvents_ACTVTransferFailureEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_ACTVTransferSuccessEventHandler(object sender, _DValteRelCoreLibEvents_ACTVTransferSuccessEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_PASVTransferFailureEventHandler(object sender, _DValteRelCoreLibEvents_PASVTransferFailureEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_PASVTransferSuccessEventHandler(object sender, _DValteRelCoreLibEvents_PASVTransferSuccessEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_arrivedSignalingEventHandler(object sender, _DValteRelCoreLibEvents_arrivedSignalingEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteAnsweredEventHandler(object sender, _DValteRelCoreLibEvents_inviteAnsweredEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteBeginForwardEventHandler(object sender, _DValteRelCoreLibEvents_inviteBeginForwardEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteClosedEventHandler(object sender, _DValteRelCoreLibEvents_inviteClosedEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteFailureEventHandler(object sender, _DValteRelCoreLibEvents_inviteFailureEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteIncomingEventHandler(object sender, _DValteRelCoreLibEvents_inviteIncomingEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteRingingEventHandler(object sender, _DValteRelCoreLibEvents_inviteRingingEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteTryingEventHandler(object sender, _DValteRelCoreLibEvents_inviteTryingEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteUacConnectedEventHandler(object sender, _DValteRelCoreLibEvents_inviteUacConnectedEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteUasConnectedEventHandler(object sender, _DValteRelCoreLibEvents_inviteUasConnectedEvent e);
+
+    public delegate void _DValteRelCoreLibEvents_inviteUpdatedEventHandler(object sender, _DValteRelCoreLibEvents_inviteUpdatedEvent e);
+    
+    /// <summary>
     /// Event delegate for playAviFileToRemoteFinished event.
     /// </summary>
     public delegate void _DValteRelCoreLibEvents_playAviFileToRemoteFinishedEventHandler(object sender, _DValteRelCoreLibEvents_playAviFileToRemoteFinishedEvent e);
