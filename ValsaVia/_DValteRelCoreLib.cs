@@ -4,8 +4,8 @@ namespace ValsaVia {
     
     
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.Guid("EA932290-55CF-4FD6-88D2-0AAEA224863F")]
     public interface _DValteRelCoreLib {
         

@@ -38,11 +38,7 @@ namespace ValsaVia
         private void Init()
         {
             IConnectionPoint point;
-            // This is the identifier of the engine's outgoing event interface, given as sixteen
-            // raw bytes. Guid(byte[]) needs exactly 16 bytes and reads the first three groups
-            // little-endian, so the byte order differs from the usual text form of the same
-            // identifier.
-            Guid guid = new Guid(new byte[] { 0x4e, 0x1b, 0xac, 0x45, 0x2a, 0x98, 0x3b, 0x49, 0xa7, 0x24, 0x72, 0x3e, 0xba, 130, 0x2e, 0x83 });
+            Guid guid = typeof(_DValteRelCoreLibEvents).GUID;
             // The ComTypes declaration of FindConnectionPoint turns a failing HRESULT into an
             // exception. Both fields are assigned only after this call, so a failure leaves
             // m_ConnectionPoint null and the next add tries the lookup again.
@@ -74,13 +70,11 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
                     // Advise runs before the helper joins the list. If Advise throws, nothing is
-                    // added and the list still matches the engine's subscriptions.
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    // The cookie is the only handle for ending this subscription later. Remove
-                    // passes it back to Unadvise on the same connection point.
-                    helper.m_dwCookie = pdwCookie;
+                    // added and the list still matches the engine's subscriptions. The cookie is
+                    // the only handle for ending this subscription later. Remove passes it back
+                    // to Unadvise on the same connection point.
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     // Only this event's delegate field is set on the helper, so the remove of any
                     // other event never matches it.
                     helper.m_ACTVTransferFailureDelegate = value;
@@ -175,9 +169,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_ACTVTransferSuccessDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -243,9 +235,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_arrivedSignalingDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -310,9 +300,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteAnsweredDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -378,9 +366,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteBeginForwardDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -445,9 +431,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteClosedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -512,9 +496,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteFailureDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -580,9 +562,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteIncomingDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -647,9 +627,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteRingingDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -714,9 +692,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteTryingDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -781,9 +757,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteUacConnectedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -848,9 +822,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteUasConnectedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -915,9 +887,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_inviteUpdatedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -982,9 +952,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_playAviFileToRemoteFinishedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1049,9 +1017,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_playWaveFileToRemoteFinishedDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1116,9 +1082,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_presenceContactOfflineDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1184,9 +1148,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_presenceContactOnlineDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1251,9 +1213,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_presenceRecvSubscribeDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1318,9 +1278,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_PASVTransferFailureDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1386,9 +1344,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_PASVTransferSuccessDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1453,9 +1409,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_receivedDtmfToneDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1520,9 +1474,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_receivedAudioStreamDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1587,9 +1539,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_receivedBinaryMessageDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1654,9 +1604,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_receivedInfoDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1721,9 +1669,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_receivedMessageDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1788,9 +1734,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_receivedOptionsDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1855,9 +1799,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_receivedVideoStreamDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1922,9 +1864,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_recvBinaryPagerMessageDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -1989,9 +1929,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_recvPagerMessageDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2056,9 +1994,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_registerFailureDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2123,9 +2059,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_registerSuccessDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2190,9 +2124,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_remoteHoldDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2257,9 +2189,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_remoteUnHoldDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2324,9 +2254,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_sendPagerMessageFailureDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2391,9 +2319,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_sendPagerMessageSuccessDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2459,9 +2385,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_transferRingingDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2526,9 +2450,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_transferTryingDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2593,9 +2515,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_waitingFaxMessageDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
@@ -2660,9 +2580,7 @@ namespace ValsaVia
                         this.Init();
                     }
                     _DValteRelCoreLibEvents_SinkHelper helper = new _DValteRelCoreLibEvents_SinkHelper();
-                    int pdwCookie = 0;
-                    this.m_ConnectionPoint.Advise(helper, out pdwCookie);
-                    helper.m_dwCookie = pdwCookie;
+                    this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                     helper.m_waitingVoiceMessageDelegate = value;
                     this.m_aEventSinkHelpers.Add(helper);
                 }
