@@ -381,40 +381,31 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual int sendMessageEx(int sessionId, ref string mimeType, ref string subMimeType, object message)
         {
             // The int result is returned as the component produced it. Callers must check it
             // themselves, because no exception is raised for a failure code.
-            int retVal;
             if (ocx != null) {
                 // message is an object, so it is marshalled as a VARIANT rather than a string.
                 // That lets a binary payload, such as a byte array, be passed. The two MIME
                 // strings are by ref, so the component can write back into the caller's variables.
-                retVal = ocx.sendMessageEx(sessionId, ref mimeType, ref subMimeType, message);
-                return retVal;
+                return ocx.sendMessageEx(sessionId, ref mimeType, ref subMimeType, message);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendMessageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int sendOutOfDialogMessageEx(ref string to, ref string mimeType, ref string subMimeType, object message)
         {
-            int retVal;
             if (ocx != null) {
                 // The three strings are passed by ref for COM interop. Pass variables, not
                 // literals, and expect that their contents may differ after the call.
-                retVal = ocx.sendOutOfDialogMessageEx(ref to, ref mimeType, ref subMimeType, message);
-                return retVal;
+                return ocx.sendOutOfDialogMessageEx(ref to, ref mimeType, ref subMimeType, message);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendOutOfDialogMessageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void presenceOnline(int subscribeId, ref string stateText)
         {
             if (ocx != null) {
@@ -426,17 +417,12 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int getExtensionHeaderValue(ref string sipMessage, ref string headerName, ref string headerValue)
         {
-            int retVal;
             if (ocx != null) {
                 // headerValue is by ref, and the component may write the extracted value back into
                 // it. Inspect the variable after the call together with the returned int.
-                retVal = ocx.getExtensionHeaderValue(ref sipMessage, ref headerName, ref headerValue);
-                return retVal;
+                return ocx.getExtensionHeaderValue(ref sipMessage, ref headerName, ref headerValue);
             } else {
                 throw new AxHost.InvalidActiveXStateException("getExtensionHeaderValue", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -444,12 +430,10 @@ namespace AxValsaVia
 
         public virtual int createConference()
         {
-            int retVal;
             if (ocx != null) {
                 // The result is returned unchanged. Whatever conference state it represents is
                 // held by the component, not by this wrapper.
-                retVal = ocx.createConference();
-                return retVal;
+                return ocx.createConference();
             } else {
                 throw new AxHost.InvalidActiveXStateException("createConference", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -464,8 +448,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual void getVersion(ref int majorVersion, ref int minorVersion)
         {
             if (ocx != null) {
@@ -477,15 +459,11 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int sendOptions(ref string to, ref string sdp)
         {
-            int retVal;
             if (ocx != null) {
                 // to and sdp are by ref because of the COM signature, so variables are required.
-                retVal = ocx.sendOptions(ref to, ref sdp);
-                return retVal;
+                return ocx.sendOptions(ref to, ref sdp);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendOptions", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -496,10 +474,8 @@ namespace AxValsaVia
         /// </summary>
         public virtual int setAudioSample(int sample)
         {
-            int retVal;
             if (ocx != null) {
-                retVal = ocx.setAudioSample(sample);
-                return retVal;
+                return ocx.setAudioSample(sample);
             } else {
                 throw new AxHost.InvalidActiveXStateException("setAudioSample", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -527,25 +503,17 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int sendInfo(int sessionId, ref string mimeType, ref string subMimeType, ref string infoContents)
         {
-            int retVal;
             if (ocx != null) {
                 // All three strings are by ref, so the caller's variables may be rewritten by the
                 // component.
-                retVal = ocx.sendInfo(sessionId, ref mimeType, ref subMimeType, ref infoContents);
-                return retVal;
+                return ocx.sendInfo(sessionId, ref mimeType, ref subMimeType, ref infoContents);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual void addSupportedMimeType(ref string methodName, ref string mimeType, ref string subMimeType)
         {
             if (ocx != null) {
@@ -559,17 +527,13 @@ namespace AxValsaVia
 	
         public virtual int setSendAudioStream(int sessionId, int state)
         {
-            int retVal;
             if (ocx != null) {
-                retVal = ocx.setSendAudioStream(sessionId, state);
-                return retVal;
+                return ocx.setSendAudioStream(sessionId, state);
             } else {
                 throw new AxHost.InvalidActiveXStateException("setSendAudioStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual void setAudioRecordPathName(ref string recordFilePath, ref string recordFileName, int appendTimestamp, int fileFormat)
         {
             if (ocx != null) {
@@ -581,8 +545,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual void setVideoRecordPathName(ref string recordFilePath, ref string recordFileName, int appendTimestamp, int recordMode)
         {
             if (ocx != null) {
@@ -593,14 +555,11 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual int forwardCall(int sessionId, ref string forwardTo)
         {
-            int retVal;
             if (ocx != null) {
                 // forwardTo is by ref, and the result code comes straight from the component.
-                retVal = ocx.forwardCall(sessionId, ref forwardTo);
-                return retVal;
+                return ocx.forwardCall(sessionId, ref forwardTo);
             } else {
                 throw new AxHost.InvalidActiveXStateException("forwardCall", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -617,12 +576,10 @@ namespace AxValsaVia
 
         public virtual int sendPcmStreamToRemote(int sessionId, object data, int dataLength, int dataSamplePerSec)
         {
-            int retVal;
             if (ocx != null) {
                 // data is marshalled as a VARIANT. dataLength and dataSamplePerSec are not checked
                 // against it here, so the caller must keep them consistent with the buffer.
-                retVal = ocx.sendPcmStreamToRemote(sessionId, data, dataLength, dataSamplePerSec);
-                return retVal;
+                return ocx.sendPcmStreamToRemote(sessionId, data, dataLength, dataSamplePerSec);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendPcmStreamToRemote", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -657,7 +614,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void setDisplayNameOfFrom(ref string displayName)
         {
             if (ocx != null) {
@@ -668,7 +624,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void setPlayWaveFileToRemote(ref string waveFile, int enableState, int playMode, int eventReport)
         {
             if (ocx != null) {
@@ -679,7 +634,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void setPlayAVIFileToRemote(ref string aviFile, int enableState, int playMode, int eventReport)
         {
             if (ocx != null) {
@@ -690,24 +644,17 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int sendMessage(int sessionId, ref string mimeType, ref string subMimeType, ref string message)
         {
-            int retVal;
             if (ocx != null) {
                 // Unlike sendMessageEx, message here is a string, so it is marshalled as text
                 // rather than as a VARIANT.
-                retVal = ocx.sendMessage(sessionId, ref mimeType, ref subMimeType, ref message);
-                return retVal;
+                return ocx.sendMessage(sessionId, ref mimeType, ref subMimeType, ref message);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual void getDynamicVolumeLevel(ref int speakerVolume, ref int microphoneVolume)
         {
             if (ocx != null) {
@@ -718,25 +665,14 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int initialize(int transportType, int appLogLevel, int maximumLines, ref string userName, ref string displayName, ref string authName, ref string password, ref string agent, ref string localIp, int localSipPort, ref string userDomain, ref string proxyServer, int proxyServerPort, ref string outboundServer, int outboundServerPort, ref string stunServer, int stunServerPort)
         {
-            int retVal;
             if (ocx != null) {
                 // This is the widest call. Nine strings are by ref, so each needs its own
                 // variable, and any of them may be rewritten. Password text passes through here
                 // unchanged. The wrapper sets no defaults for empty or zero arguments; the
                 // component decides what they mean.
-                retVal = ocx.initialize(transportType, appLogLevel, maximumLines, ref userName, ref displayName, ref authName, ref password, ref agent, ref localIp, localSipPort, ref userDomain, ref proxyServer, proxyServerPort, ref outboundServer, outboundServerPort, ref stunServer, stunServerPort);
-                return retVal;
+                return ocx.initialize(transportType, appLogLevel, maximumLines, ref userName, ref displayName, ref authName, ref password, ref agent, ref localIp, localSipPort, ref userDomain, ref proxyServer, proxyServerPort, ref outboundServer, outboundServerPort, ref stunServer, stunServerPort);
             } else {
                 throw new AxHost.InvalidActiveXStateException("initialize", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -764,7 +700,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void setPlayWaveFileToRemoteOnLine(int sessionId, ref string waveFile, int enableState, int playMode, int eventReport)
         {
             if (ocx != null) {
@@ -784,18 +719,12 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int sendOutofDialogMessage(ref string to, ref string mimeType, ref string subMimeType, ref string message)
         {
-            int retVal;
             if (ocx != null) {
                 // The name differs in case from sendOutOfDialogMessageEx above. Both are separate
                 // component methods, and this one takes the message as a by-ref string.
-                retVal = ocx.sendOutofDialogMessage(ref to, ref mimeType, ref subMimeType, ref message);
-                return retVal;
+                return ocx.sendOutofDialogMessage(ref to, ref mimeType, ref subMimeType, ref message);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendOutofDialogMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -822,12 +751,10 @@ namespace AxValsaVia
 
         public virtual int hold(int sessionId)
         {
-            int retVal;
             if (ocx != null) {
                 // The result code from the component is returned unchanged. hold and unHold are
                 // separate calls, and the wrapper keeps no hold state.
-                retVal = ocx.hold(sessionId);
-                return retVal;
+                return ocx.hold(sessionId);
             } else {
                 throw new AxHost.InvalidActiveXStateException("hold", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -835,43 +762,34 @@ namespace AxValsaVia
 
         public virtual int unHold(int sessionId)
         {
-            int retVal;
             if (ocx != null) {
-                retVal = ocx.unHold(sessionId);
-                return retVal;
+                return ocx.unHold(sessionId);
             } else {
                 throw new AxHost.InvalidActiveXStateException("unHold", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual int refer(int sessionId, ref string referTo)
         {
-            int retVal;
             if (ocx != null) {
                 // referTo is by ref because of the COM signature.
-                retVal = ocx.refer(sessionId, ref referTo);
-                return retVal;
+                return ocx.refer(sessionId, ref referTo);
             } else {
                 throw new AxHost.InvalidActiveXStateException("refer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual int attendedRefer(int sessionId, int replaceSessionId, ref string referTo)
         {
-            int retVal;
             if (ocx != null) {
                 // Two session ids are passed. The wrapper does not check that they differ or that
                 // either exists.
-                retVal = ocx.attendedRefer(sessionId, replaceSessionId, ref referTo);
-                return retVal;
+                return ocx.attendedRefer(sessionId, replaceSessionId, ref referTo);
             } else {
                 throw new AxHost.InvalidActiveXStateException("attendedRefer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void enableCallForwarding(int forBusyOnly, ref string forwardingTo)
         {
             if (ocx != null) {
@@ -947,16 +865,13 @@ namespace AxValsaVia
 
         public virtual int sendVideoStream(int sessionId, int state)
         {
-            int retVal;
             if (ocx != null) {
-                retVal = ocx.sendVideoStream(sessionId, state);
-                return retVal;
+                return ocx.sendVideoStream(sessionId, state);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendVideoStream", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void setLicenseKey(ref string licenseKey)
         {
             if (ocx != null) {
@@ -986,8 +901,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual void addExtensionHeader(ref string headerName, ref string headerValue)
         {
             if (ocx != null) {
@@ -1010,8 +923,6 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual void modifyHeaderValue(ref string headerName, ref string headerValue)
         {
             if (ocx != null) {
@@ -1031,16 +942,12 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int sendPagerMessage(ref string to, ref string message)
         {
-            int retVal;
             if (ocx != null) {
                 // Both strings are by ref. The send outcome is reported later through
                 // sendPagerMessageSuccess or sendPagerMessageFailure.
-                retVal = ocx.sendPagerMessage(ref to, ref message);
-                return retVal;
+                return ocx.sendPagerMessage(ref to, ref message);
             } else {
                 throw new AxHost.InvalidActiveXStateException("sendPagerMessage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1066,16 +973,13 @@ namespace AxValsaVia
 
         public virtual int updateInvite(int sessionId)
         {
-            int retVal;
             if (ocx != null) {
-                retVal = ocx.updateInvite(sessionId);
-                return retVal;
+                return ocx.updateInvite(sessionId);
             } else {
                 throw new AxHost.InvalidActiveXStateException("updateInvite", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void playLocalWaveFile(ref string waveFile)
         {
             if (ocx != null) {
@@ -1107,16 +1011,12 @@ namespace AxValsaVia
             }
         }
 
-        // Parameter is by ref: 'ref '
-        // Parameter is by ref: 'ref '
         public virtual int presenceSubscribeContact(ref string contact, ref string subject)
         {
-            int retVal;
             if (ocx != null) {
                 // Both strings are by ref. Contact state later arrives through the
                 // presenceContactOnline and presenceContactOffline events.
-                retVal = ocx.presenceSubscribeContact(ref contact, ref subject);
-                return retVal;
+                return ocx.presenceSubscribeContact(ref contact, ref subject);
             } else {
                 throw new AxHost.InvalidActiveXStateException("presenceSubscribeContact", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1162,12 +1062,10 @@ namespace AxValsaVia
 
         public virtual int setRtpPortRange(int minimumRtpAudioPort, int maximumRtpAudioPort, int minimumRtpVideoPort, int maximumRtpVideoPort)
         {
-            int retVal;
             if (ocx != null) {
                 // The four port bounds are forwarded unchecked. Ordering of each minimum and
                 // maximum pair is not enforced at this level.
-                retVal = ocx.setRtpPortRange(minimumRtpAudioPort, maximumRtpAudioPort, minimumRtpVideoPort, maximumRtpVideoPort);
-                return retVal;
+                return ocx.setRtpPortRange(minimumRtpAudioPort, maximumRtpAudioPort, minimumRtpVideoPort, maximumRtpVideoPort);
             } else {
                 throw new AxHost.InvalidActiveXStateException("setRtpPortRange", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1184,12 +1082,10 @@ namespace AxValsaVia
 
         public virtual int registerServer(int expires)
         {
-            int retVal;
             if (ocx != null) {
                 // expires is forwarded as given. The outcome arrives through registerSuccess or
                 // registerFailure.
-                retVal = ocx.registerServer(expires);
-                return retVal;
+                return ocx.registerServer(expires);
             } else {
                 throw new AxHost.InvalidActiveXStateException("registerServer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1293,12 +1189,10 @@ namespace AxValsaVia
 
         public virtual int isAudioCodecEmpty()
         {
-            int retVal;
             if (ocx != null) {
                 // The result is an int, not a bool. Interpret it according to the component's
                 // convention.
-                retVal = ocx.isAudioCodecEmpty();
-                return retVal;
+                return ocx.isAudioCodecEmpty();
             } else {
                 throw new AxHost.InvalidActiveXStateException("isAudioCodecEmpty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1306,30 +1200,24 @@ namespace AxValsaVia
 
         public virtual int isVideoCodecEmpty()
         {
-            int retVal;
             if (ocx != null) {
-                retVal = ocx.isVideoCodecEmpty();
-                return retVal;
+                return ocx.isVideoCodecEmpty();
             } else {
                 throw new AxHost.InvalidActiveXStateException("isVideoCodecEmpty", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual int call(ref string callTo, int sendSdp)
         {
-            int retVal;
             if (ocx != null) {
                 // callTo is by ref. The returned int comes from the component, and progress
                 // arrives through the invite events.
-                retVal = ocx.call(ref callTo, sendSdp);
-                return retVal;
+                return ocx.call(ref callTo, sendSdp);
             } else {
                 throw new AxHost.InvalidActiveXStateException("call", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
         }
 
-        // Parameter is by ref: 'ref '
         public virtual void rejectCall(int sessionId, int code, ref string reason)
         {
             if (ocx != null) {
@@ -1342,10 +1230,8 @@ namespace AxValsaVia
 
         public virtual int answerCall(int sessionId)
         {
-            int retVal;
             if (ocx != null) {
-                retVal = ocx.answerCall(sessionId);
-                return retVal;
+                return ocx.answerCall(sessionId);
             } else {
                 throw new AxHost.InvalidActiveXStateException("answerCall", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
@@ -1362,11 +1248,9 @@ namespace AxValsaVia
 
         public virtual int enableSessionTimer(int timerSeconds)
         {
-            int retVal;
             if (ocx != null) {
                 // timerSeconds is forwarded unchecked.
-                retVal = ocx.enableSessionTimer(timerSeconds);
-                return retVal;
+                return ocx.enableSessionTimer(timerSeconds);
             } else {
                 throw new AxHost.InvalidActiveXStateException("enableSessionTimer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
