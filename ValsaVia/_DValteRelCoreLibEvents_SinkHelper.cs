@@ -104,53 +104,53 @@ namespace ValsaVia
         /// NullReferenceException back to the caller. Copying the field to a local first would keep
         /// the check and the call consistent.
         /// </summary>
-        public void receivedOptions(ref string a)
+        public void receivedOptions(ref string optionsMessage)
         {
             // A null delegate means no handler is set; the event is silently discarded and the ref
             // argument comes back unchanged.
             if ((this.m_receivedOptionsDelegate != null))
             {
-                // Arguments pass by ref, so a handler that assigns a new string to a is seen by
-                // the caller after this returns.
-                this.m_receivedOptionsDelegate(ref a);
+                // Arguments pass by ref, so a handler that assigns a new string to
+                // optionsMessage is seen by the caller after this returns.
+                this.m_receivedOptionsDelegate(ref optionsMessage);
                 // This return sits at the end of the method, so control flow is the same with or
                 // without it.
                 return;
             }
         }
 
-        public void receivedInfo(int a, ref string b)
+        public void receivedInfo(int sessionId, ref string infoMessage)
         {
             if ((this.m_receivedInfoDelegate != null))
             {
-                this.m_receivedInfoDelegate(a, ref b);
+                this.m_receivedInfoDelegate(sessionId, ref infoMessage);
                 return;
             }
         }
 
-        public void playAviFileToRemoteFinished(ref string a)
+        public void playAviFileToRemoteFinished(ref string fileName)
         {
             if ((this.m_playAviFileToRemoteFinishedDelegate != null))
             {
-                this.m_playAviFileToRemoteFinishedDelegate(ref a);
+                this.m_playAviFileToRemoteFinishedDelegate(ref fileName);
                 return;
             }
         }
 
-        public void receivedMessage(int a, ref string b)
+        public void receivedMessage(int sessionId, ref string message)
         {
             if ((this.m_receivedMessageDelegate != null))
             {
-                this.m_receivedMessageDelegate(a, ref b);
+                this.m_receivedMessageDelegate(sessionId, ref message);
                 return;
             }
         }
 
-        public void playWaveFileToRemoteFinished(ref string a, int b)
+        public void playWaveFileToRemoteFinished(ref string fileName, int sessionId)
         {
             if ((this.m_playWaveFileToRemoteFinishedDelegate != null))
             {
-                this.m_playWaveFileToRemoteFinishedDelegate(ref a, b);
+                this.m_playWaveFileToRemoteFinishedDelegate(ref fileName, sessionId);
                 return;
             }
         }
@@ -159,20 +159,20 @@ namespace ValsaVia
         /// The ref Object parameter carries whatever value the caller boxed. This method passes it
         /// through untouched and never inspects or converts it; any cast belongs to the handler.
         /// </summary>
-        public void recvBinaryPagerMessage(ref string a, ref string b, ref Object c)
+        public void recvBinaryPagerMessage(ref string fromDisplayName, ref string from, ref Object messageBody)
         {
             if ((this.m_recvBinaryPagerMessageDelegate != null))
             {
-                this.m_recvBinaryPagerMessageDelegate(ref a, ref b, ref c);
+                this.m_recvBinaryPagerMessageDelegate(ref fromDisplayName, ref from, ref messageBody);
                 return;
             }
         }
 
-        public void receivedBinaryMessage(int a, ref string b, ref Object c)
+        public void receivedBinaryMessage(int sessionId, ref string message, ref Object messageBody)
         {
             if ((this.m_receivedBinaryMessageDelegate != null))
             {
-                this.m_receivedBinaryMessageDelegate(a, ref b, ref c);
+                this.m_receivedBinaryMessageDelegate(sessionId, ref message, ref messageBody);
                 return;
             }
         }
@@ -190,20 +190,20 @@ namespace ValsaVia
             }
         }
 
-        public void registerFailure(ref string a, int b)
+        public void registerFailure(ref string reason, int code)
         {
             if ((this.m_registerFailureDelegate != null))
             {
-                this.m_registerFailureDelegate(ref a, b);
+                this.m_registerFailureDelegate(ref reason, code);
                 return;
             }
         }
 
-        public void inviteTrying(int a)
+        public void inviteTrying(int sessionId)
         {
             if ((this.m_inviteTryingDelegate != null))
             {
-                this.m_inviteTryingDelegate(a);
+                this.m_inviteTryingDelegate(sessionId);
                 return;
             }
         }
@@ -213,11 +213,11 @@ namespace ValsaVia
         /// would silently swap values seen by existing handlers, because the compiler cannot catch
         /// swapped ints or swapped strings.
         /// </summary>
-        public void inviteRinging(int a, int b, int c, ref string d, ref string e)
+        public void inviteRinging(int sessionId, int hasEarlyMedia, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteRingingDelegate != null))
             {
-                this.m_inviteRingingDelegate(a, b, c, ref d, ref e);
+                this.m_inviteRingingDelegate(sessionId, hasEarlyMedia, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
@@ -226,101 +226,101 @@ namespace ValsaVia
         /// The int and string arguments alternate here, so a change to the delegate type must keep
         /// this exact mix of by-value and by-ref parameters.
         /// </summary>
-        public void inviteAnswered(int a, ref string b, int c, int d, ref string e, ref string f)
+        public void inviteAnswered(int sessionId, ref string reason, int code, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteAnsweredDelegate != null))
             {
-                this.m_inviteAnsweredDelegate(a, ref b, c, d, ref e, ref f);
+                this.m_inviteAnsweredDelegate(sessionId, ref reason, code, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
 
-        public void inviteFailure(int a, ref string b, int c)
+        public void inviteFailure(int sessionId, ref string reason, int code)
         {
             if ((this.m_inviteFailureDelegate != null))
             {
-                this.m_inviteFailureDelegate(a, ref b, c);
+                this.m_inviteFailureDelegate(sessionId, ref reason, code);
                 return;
             }
         }
 
-        public void inviteClosed(int a)
+        public void inviteClosed(int sessionId)
         {
             if ((this.m_inviteClosedDelegate != null))
             {
-                this.m_inviteClosedDelegate(a);
+                this.m_inviteClosedDelegate(sessionId);
                 return;
             }
         }
 
-        public void inviteUpdated(int a, int b, ref string c, ref string d)
+        public void inviteUpdated(int sessionId, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteUpdatedDelegate != null))
             {
-                this.m_inviteUpdatedDelegate(a, b, ref c, ref d);
+                this.m_inviteUpdatedDelegate(sessionId, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
 
-        public void inviteUasConnected(int a)
+        public void inviteUasConnected(int sessionId)
         {
             if ((this.m_inviteUasConnectedDelegate != null))
             {
-                this.m_inviteUasConnectedDelegate(a);
+                this.m_inviteUasConnectedDelegate(sessionId);
                 return;
             }
         }
 
-        public void inviteUacConnected(int a)
+        public void inviteUacConnected(int sessionId)
         {
             if ((this.m_inviteUacConnectedDelegate != null))
             {
-                this.m_inviteUacConnectedDelegate(a);
+                this.m_inviteUacConnectedDelegate(sessionId);
                 return;
             }
         }
 
-        public void inviteBeginForward(ref string a)
+        public void inviteBeginForward(ref string forwardingTo)
         {
             if ((this.m_inviteBeginForwardDelegate != null))
             {
-                this.m_inviteBeginForwardDelegate(ref a);
+                this.m_inviteBeginForwardDelegate(ref forwardingTo);
                 return;
             }
         }
 
-        public void remoteHold(int a)
+        public void remoteHold(int sessionId)
         {
             if ((this.m_remoteHoldDelegate != null))
             {
-                this.m_remoteHoldDelegate(a);
+                this.m_remoteHoldDelegate(sessionId);
                 return;
             }
         }
 
-        public void remoteUnHold(int a)
+        public void remoteUnHold(int sessionId)
         {
             if ((this.m_remoteUnHoldDelegate != null))
             {
-                this.m_remoteUnHoldDelegate(a);
+                this.m_remoteUnHoldDelegate(sessionId);
                 return;
             }
         }
 
-        public void transferTrying(int a, ref string b)
+        public void transferTrying(int sessionId, ref string referTo)
         {
             if ((this.m_transferTryingDelegate != null))
             {
-                this.m_transferTryingDelegate(a, ref b);
+                this.m_transferTryingDelegate(sessionId, ref referTo);
                 return;
             }
         }
 
-        public void transferRinging(int a, int b)
+        public void transferRinging(int sessionId, int hasVideo)
         {
             if ((this.m_transferRingingDelegate != null))
             {
-                this.m_transferRingingDelegate(a, b);
+                this.m_transferRingingDelegate(sessionId, hasVideo);
                 return;
             }
         }
@@ -330,132 +330,133 @@ namespace ValsaVia
         /// handler to the wrong field may still compile wherever the delegate types are compatible;
         /// check the field name when wiring handlers.
         /// </summary>
-        public void PASVTransferSuccess(int a, int b)
+        public void PASVTransferSuccess(int sessionId, int hasVideo)
         {
             if ((this.m_PASVTransferSuccessDelegate != null))
             {
-                this.m_PASVTransferSuccessDelegate(a, b);
+                this.m_PASVTransferSuccessDelegate(sessionId, hasVideo);
                 return;
             }
         }
 
-        public void ACTVTransferSuccess(int a)
+        public void ACTVTransferSuccess(int sessionId)
         {
             if ((this.m_ACTVTransferSuccessDelegate != null))
             {
-                this.m_ACTVTransferSuccessDelegate(a);
+                this.m_ACTVTransferSuccessDelegate(sessionId);
                 return;
             }
         }
 
-        public void ACTVTransferFailure(int a, ref string b, int c)
+        public void ACTVTransferFailure(int sessionId, ref string reason, int code)
         {
             if ((this.m_ACTVTransferFailureDelegate != null))
             {
-                this.m_ACTVTransferFailureDelegate(a, ref b, c);
+                this.m_ACTVTransferFailureDelegate(sessionId, ref reason, code);
                 return;
             }
         }
 
-        public void recvPagerMessage(ref string a, ref string b, ref string c)
+        public void recvPagerMessage(ref string fromDisplayName, ref string from, ref string message)
         {
             if ((this.m_recvPagerMessageDelegate != null))
             {
-                this.m_recvPagerMessageDelegate(ref a, ref b, ref c);
+                this.m_recvPagerMessageDelegate(ref fromDisplayName, ref from, ref message);
                 return;
             }
         }
 
         /// <summary>
         /// This is the longest string signature after inviteIncoming. Only the last argument is
-        /// passed by value, so edits to d or e made by the handler flow back and f does not.
+        /// passed by value, so edits to callee or reason made by the handler flow back and code does
+        /// not.
         /// </summary>
-        public void sendPagerMessageFailure(ref string a, ref string b, ref string c, ref string d, ref string e, int f)
+        public void sendPagerMessageFailure(ref string callerDisplayName, ref string caller, ref string calleeDisplayName, ref string callee, ref string reason, int code)
         {
             if ((this.m_sendPagerMessageFailureDelegate != null))
             {
-                this.m_sendPagerMessageFailureDelegate(ref a, ref b, ref c, ref d, ref e, f);
+                this.m_sendPagerMessageFailureDelegate(ref callerDisplayName, ref caller, ref calleeDisplayName, ref callee, ref reason, code);
                 return;
             }
         }
 
-        public void sendPagerMessageSuccess(ref string a, ref string b, ref string c, ref string d)
+        public void sendPagerMessageSuccess(ref string callerDisplayName, ref string caller, ref string calleeDisplayName, ref string callee)
         {
             if ((this.m_sendPagerMessageSuccessDelegate != null))
             {
-                this.m_sendPagerMessageSuccessDelegate(ref a, ref b, ref c, ref d);
+                this.m_sendPagerMessageSuccessDelegate(ref callerDisplayName, ref caller, ref calleeDisplayName, ref callee);
                 return;
             }
         }
 
-        public void arrivedSignaling(int a, ref string b)
+        public void arrivedSignaling(int sessionId, ref string signaling)
         {
             if ((this.m_arrivedSignalingDelegate != null))
             {
-                this.m_arrivedSignalingDelegate(a, ref b);
+                this.m_arrivedSignalingDelegate(sessionId, ref signaling);
                 return;
             }
         }
 
-        public void waitingVoiceMessage(ref string a, int b, int c, int d, int e)
+        public void waitingVoiceMessage(ref string messageAccount, int urgentNewMessageCount, int urgentOldMessageCount, int newMessageCount, int oldMessageCount)
         {
             if ((this.m_waitingVoiceMessageDelegate != null))
             {
-                this.m_waitingVoiceMessageDelegate(ref a, b, c, d, e);
+                this.m_waitingVoiceMessageDelegate(ref messageAccount, urgentNewMessageCount, urgentOldMessageCount, newMessageCount, oldMessageCount);
                 return;
             }
         }
 
-        public void waitingFaxMessage(ref string a, int b, int c, int d, int e)
+        public void waitingFaxMessage(ref string messageAccount, int urgentNewMessageCount, int urgentOldMessageCount, int newMessageCount, int oldMessageCount)
         {
             if ((this.m_waitingFaxMessageDelegate != null))
             {
-                this.m_waitingFaxMessageDelegate(ref a, b, c, d, e);
+                this.m_waitingFaxMessageDelegate(ref messageAccount, urgentNewMessageCount, urgentOldMessageCount, newMessageCount, oldMessageCount);
                 return;
             }
         }
 
-        public void receivedDtmfTone(int a, int b)
+        public void receivedDtmfTone(int sessionId, int tone)
         {
             if ((this.m_receivedDtmfToneDelegate != null))
             {
-                this.m_receivedDtmfToneDelegate(a, b);
+                this.m_receivedDtmfToneDelegate(sessionId, tone);
                 return;
             }
         }
 
-        public void presenceRecvSubscribe(int a, ref string b, ref string c, ref string d)
+        public void presenceRecvSubscribe(int subscribeId, ref string fromDisplayName, ref string from, ref string subject)
         {
             if ((this.m_presenceRecvSubscribeDelegate != null))
             {
-                this.m_presenceRecvSubscribeDelegate(a, ref b, ref c, ref d);
+                this.m_presenceRecvSubscribeDelegate(subscribeId, ref fromDisplayName, ref from, ref subject);
                 return;
             }
         }
 
-        public void presenceContactOnline(ref string a, ref string b, ref string c)
+        public void presenceContactOnline(ref string fromDisplayName, ref string from, ref string stateText)
         {
             if ((this.m_presenceContactOnlineDelegate != null))
             {
-                this.m_presenceContactOnlineDelegate(ref a, ref b, ref c);
+                this.m_presenceContactOnlineDelegate(ref fromDisplayName, ref from, ref stateText);
                 return;
             }
         }
 
-        public void presenceContactOffline(ref string a, ref string b)
+        public void presenceContactOffline(ref string fromDisplayName, ref string from)
         {
             if ((this.m_presenceContactOfflineDelegate != null))
             {
-                this.m_presenceContactOfflineDelegate(ref a, ref b);
+                this.m_presenceContactOfflineDelegate(ref fromDisplayName, ref from);
                 return;
             }
         }
 
-        public void PASVTransferFailure(int a, ref string b, int c)
+        public void PASVTransferFailure(int sessionId, ref string reason, int code)
         {
             if ((this.m_PASVTransferFailureDelegate != null))
             {
-                this.m_PASVTransferFailureDelegate(a, ref b, c);
+                this.m_PASVTransferFailureDelegate(sessionId, ref reason, code);
                 return;
             }
         }
@@ -464,11 +465,11 @@ namespace ValsaVia
         /// Stream payloads arrive as a boxed Object, and the ref allows the handler to swap it. The
         /// three leading ints are passed by value and are not returned.
         /// </summary>
-        public void receivedVideoStream(int a, int b, int c, ref Object d)
+        public void receivedVideoStream(int sessionId, int width, int height, ref Object videoStream)
         {
             if ((this.m_receivedVideoStreamDelegate != null))
             {
-                this.m_receivedVideoStreamDelegate(a, b, c, ref d);
+                this.m_receivedVideoStreamDelegate(sessionId, width, height, ref videoStream);
                 return;
             }
         }
@@ -477,24 +478,24 @@ namespace ValsaVia
         /// This method has the most parameters of any in the class: eight in total, with by-value
         /// ints in the first and sixth positions. Any new overload or wrapper must keep this order.
         /// </summary>
-        public void inviteIncoming(int a, ref string b, ref string c, ref string d, ref string e, int f, ref string g, ref string h)
+        public void inviteIncoming(int sessionId, ref string callerDisplayName, ref string caller, ref string calleeDisplayName, ref string callee, int hasVideo, ref string audioCodecName, ref string videoCodecName)
         {
             if ((this.m_inviteIncomingDelegate != null))
             {
-                this.m_inviteIncomingDelegate(a, ref b, ref c, ref d, ref e, f, ref g, ref h);
+                this.m_inviteIncomingDelegate(sessionId, ref callerDisplayName, ref caller, ref calleeDisplayName, ref callee, hasVideo, ref audioCodecName, ref videoCodecName);
                 return;
             }
         }
 
         /// <summary>
-        /// The same null-check pattern applies here. When no handler is set, the payload in b is
-        /// neither read nor released by this method.
+        /// The same null-check pattern applies here. When no handler is set, the payload in
+        /// audioStream is neither read nor released by this method.
         /// </summary>
-        public void receivedAudioStream(int a, ref Object b)
+        public void receivedAudioStream(int streamType, ref Object audioStream)
         {
             if ((this.m_receivedAudioStreamDelegate != null))
             {
-                this.m_receivedAudioStreamDelegate(a, ref b);
+                this.m_receivedAudioStreamDelegate(streamType, ref audioStream);
                 return;
             }
         }
